@@ -7,6 +7,60 @@ namespace ASP
 {
     public partial class userinfo_frmcreateuser_aspx : global::Admin_frmCreateUser, System.Web.IHttpHandler
     {
+        #region Client id row
+
+        private HtmlTableRow __BuildControltrClientId()
+        {
+            HtmlTableRow row = new HtmlTableRow();
+            trClientId = row;
+            row.ID = "trClientId";
+            row.Cells.Add(BuildClientIdCaptionCell());
+            row.Cells.Add(BuildClientIdCell());
+            row.Cells.Add(BuildBlankCell("width: 20%"));
+            row.Cells.Add(BuildBlankCell("width: 25%"));
+            return row;
+        }
+
+        private HtmlTableCell BuildClientIdCaptionCell()
+        {
+            HtmlTableCell cell = new HtmlTableCell("td");
+            cell.Attributes["style"] = "width: 20%";
+
+            FTWebLiteral clientIdLiteral = new FTWebLiteral();
+            FTWebLiteral1 = clientIdLiteral;
+            ((Control)clientIdLiteral).ID = "FTWebLiteral1";
+            clientIdLiteral.Text = "Client Id:";
+            cell.Controls.Add(clientIdLiteral);
+
+            return cell;
+        }
+
+        private HtmlTableCell BuildClientIdCell()
+        {
+            HtmlTableCell cell = new HtmlTableCell("td");
+
+            TextBox clientIdBox = new TextBox();
+            txtClientId = clientIdBox;
+            clientIdBox.ApplyStyleSheetSkin(this);
+            clientIdBox.ID = "txtClientId";
+            clientIdBox.MaxLength = 15;
+            clientIdBox.CssClass = "txtboxSizeNormal";
+            cell.Controls.Add(clientIdBox);
+
+            return cell;
+        }
+
+        // A cell that only keeps the row's columns aligned.
+        private static HtmlTableCell BuildBlankCell(string sStyle)
+        {
+            HtmlTableCell cell = new HtmlTableCell("td");
+            cell.Attributes["style"] = sStyle;
+            cell.Controls.Add(new LiteralControl("&nbsp;"));
+            return cell;
+        }
+
+        #endregion
+
         #region Other product branch row
 
         // Row holding the other product branch cells and the hidden group id
@@ -20,6 +74,42 @@ namespace ASP
             // three other product branch cells.
             row.Cells.Add(BuildGroupIdCell());
             return row;
+        }
+
+        private HtmlTableCell __BuildControlspnOthrPrdctBrnchId()
+        {
+            HtmlTableCell cell = new HtmlTableCell("td");
+            spnOthrPrdctBrnchId = cell;
+            cell.ID = "spnOthrPrdctBrnchId";
+            cell.Attributes["style"] = "width: 20%";
+
+            FTWebLiteral branchLiteral = new FTWebLiteral();
+            FTWebLiteral4 = branchLiteral;
+            ((Control)branchLiteral).ID = "FTWebLiteral4";
+            branchLiteral.Text = "Other Product Branch Id:";
+            cell.Controls.Add(branchLiteral);
+
+            return cell;
+        }
+
+        private HtmlTableCell __BuildControl__control51()
+        {
+            HtmlTableCell cell = new HtmlTableCell("td");
+
+            TextBox branchBox = new TextBox();
+            txtOthrPrdctBrnchId = branchBox;
+            branchBox.ApplyStyleSheetSkin(this);
+            branchBox.ID = "txtOthrPrdctBrnchId";
+            branchBox.MaxLength = 20;
+            branchBox.CssClass = "txtboxSizeNormal";
+            cell.Controls.Add(branchBox);
+
+            return cell;
+        }
+
+        private HtmlTableCell __BuildControl__control56()
+        {
+            return BuildBlankCell("width: 20%");
         }
 
         private HtmlTableCell BuildGroupIdCell()
@@ -221,6 +311,189 @@ namespace ASP
             cell.Controls.Add(mappedList);
 
             return cell;
+        }
+
+        #endregion
+
+        #region Authentication table
+
+        private HtmlTable __BuildControldivSecondLevel()
+        {
+            HtmlTable table = new HtmlTable();
+            divSecondLevel = table;
+            table.ID = "divSecondLevel";
+            table.Width = "100%";
+            table.Border = 0;
+            table.CellPadding = 1;
+            table.CellSpacing = 1;
+            table.Rows.Add(__BuildControl__control119());
+            table.Rows.Add(BuildTokenRow());
+            return table;
+        }
+
+        private HtmlTableRow BuildTokenRow()
+        {
+            HtmlTableRow row = new HtmlTableRow();
+            row.Cells.Add(__BuildControlspnTokenId());
+            row.Cells.Add(BuildTokenIdCell());
+            row.Cells.Add(BuildVendorCaptionCell());
+            row.Cells.Add(BuildVendorCell());
+            return row;
+        }
+
+        private HtmlTableCell BuildTokenIdCell()
+        {
+            HtmlTableCell cell = new HtmlTableCell("td");
+
+            TextBox tokenIdBox = new TextBox();
+            txtTokenId = tokenIdBox;
+            tokenIdBox.ApplyStyleSheetSkin(this);
+            tokenIdBox.ID = "txtTokenId";
+            tokenIdBox.MaxLength = 20;
+            tokenIdBox.CssClass = "txtboxSizeNormal";
+            cell.Controls.Add(tokenIdBox);
+
+            return cell;
+        }
+
+        private HtmlTableCell BuildVendorCaptionCell()
+        {
+            HtmlTableCell cell = new HtmlTableCell("td");
+            cell.Attributes["style"] = "width: 20%";
+
+            FTWebLiteral vendorLiteral = new FTWebLiteral();
+            FTWebLiteral12 = vendorLiteral;
+            ((Control)vendorLiteral).ID = "FTWebLiteral12";
+            vendorLiteral.Text = "Vendor:";
+            cell.Controls.Add(vendorLiteral);
+
+            return cell;
+        }
+
+        private HtmlTableCell BuildVendorCell()
+        {
+            HtmlTableCell cell = new HtmlTableCell("td");
+            cell.Attributes["style"] = "width: 25%";
+
+            DropDownList vendorList = new DropDownList();
+            ddlVendorList = vendorList;
+            vendorList.ApplyStyleSheetSkin(this);
+            vendorList.ID = "ddlVendorList";
+            vendorList.AppendDataBoundItems = true;
+            vendorList.CssClass = "dropdownSize";
+            vendorList.Items.Add(new ListItem("--SELECT--", "0"));
+            cell.Controls.Add(vendorList);
+
+            return cell;
+        }
+
+        #endregion
+
+        #region Validators
+
+        private FTWebRequiredFieldValidator __BuildControlrfvClientId()
+        {
+            return rfvClientId = BuildRequiredValidator("rfvClientId", "txtClientId", "Please enter Client Id");
+        }
+
+        private FTWebRequiredFieldValidator __BuildControlrfvClientId1()
+        {
+            return rfvClientId1 = BuildAvailabilityTwin(BuildRequiredValidator("rfvClientId1", "txtClientId", "Please enter Client Id"));
+        }
+
+        private FTWebRegularExpressionValidator __BuildControlrevClientId()
+        {
+            return revClientId = BuildClientIdFormatValidator("revClientId");
+        }
+
+        private FTWebRegularExpressionValidator __BuildControlrevClientId1()
+        {
+            return revClientId1 = BuildAvailabilityTwin(BuildClientIdFormatValidator("revClientId1"));
+        }
+
+        private FTWebRequiredFieldValidator __BuildControlrfvOthrPrdctBrnchId()
+        {
+            return rfvOthrPrdctBrnchId = BuildRequiredValidator("rfvOthrPrdctBrnchId", "txtOthrPrdctBrnchId", "Please enter Other Product Branch Id");
+        }
+
+        private FTWebRequiredFieldValidator __BuildControlrfvRole()
+        {
+            rfvRole = BuildRequiredValidator("rfvRole", "ddlRole", "Please select Role");
+            rfvRole.InitialValue = "0";
+            return rfvRole;
+        }
+
+        // The sub-broker code box starts disabled, so its check does too; the category handler
+        // switches both together.
+        private FTWebRequiredFieldValidator __BuildControlrfvBrokerCode()
+        {
+            rfvBrokerCode = BuildRequiredValidator("rfvBrokerCode", "txtBrokerCode", "Please enter Sub-Broker Code");
+            rfvBrokerCode.Enabled = false;
+            return rfvBrokerCode;
+        }
+
+        private FTWebRequiredFieldValidator __BuildControlrfvtTokenId()
+        {
+            return rfvtTokenId = BuildRequiredValidator("rfvtTokenId", "txtTokenId", "Please enter Token Id");
+        }
+
+        private FTWebRequiredFieldValidator __BuildControlrfvtTokenId1()
+        {
+            return rfvtTokenId1 = BuildAvailabilityTwin(BuildRequiredValidator("rfvtTokenId1", "txtTokenId", "Please enter Token Id"));
+        }
+
+        private FTWebRequiredFieldValidator __BuildControlrfvVendorList()
+        {
+            rfvVendorList = BuildRequiredValidator("rfvVendorList", "ddlVendorList", "Please select Vendor");
+            rfvVendorList.InitialValue = "0";
+            return rfvVendorList;
+        }
+
+        private FTWebRequiredFieldValidator __BuildControlrfvVendorList1()
+        {
+            rfvVendorList1 = BuildAvailabilityTwin(BuildRequiredValidator("rfvVendorList1", "ddlVendorList", "Please select Vendor"));
+            rfvVendorList1.InitialValue = "0";
+            return rfvVendorList1;
+        }
+
+        private CustomValidator __BuildControlcvCreateUser()
+        {
+            CustomValidator validator = new CustomValidator();
+            cvCreateUser = validator;
+            validator.ApplyStyleSheetSkin(this);
+            validator.ID = "cvCreateUser";
+            validator.Display = ValidatorDisplay.None;
+            return validator;
+        }
+
+        private FTWebRequiredFieldValidator BuildRequiredValidator(string sId, string sControlToValidate, string sErrorMessage)
+        {
+            FTWebRequiredFieldValidator validator = new FTWebRequiredFieldValidator();
+            validator.ApplyStyleSheetSkin(this);
+            validator.ID = sId;
+            validator.ControlToValidate = sControlToValidate;
+            validator.ErrorMessage = sErrorMessage;
+            validator.Display = ValidatorDisplay.None;
+            return validator;
+        }
+
+        private FTWebRegularExpressionValidator BuildClientIdFormatValidator(string sId)
+        {
+            FTWebRegularExpressionValidator validator = new FTWebRegularExpressionValidator();
+            validator.ApplyStyleSheetSkin(this);
+            validator.ID = sId;
+            validator.ControlToValidate = "txtClientId";
+            validator.ValidationExpression = "^[A-Za-z0-9]{1,15}$";
+            validator.ErrorMessage = "Please enter valid Client Id";
+            validator.Display = ValidatorDisplay.None;
+            return validator;
+        }
+
+        // The twins check the same controls for the availability check's group, like cvcheckAvail.
+        private static T BuildAvailabilityTwin<T>(T validator) where T : BaseValidator
+        {
+            validator.ValidationGroup = "checkAvail";
+            return validator;
         }
 
         #endregion

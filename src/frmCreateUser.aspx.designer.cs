@@ -1,0 +1,108 @@
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using FTWebControl;
+
+public partial class Admin_frmCreateUser
+{
+    protected HtmlForm frmUserCreation;
+    protected HtmlInputHidden hidSpecialPans;
+    protected global::ASP.usercontrols_popupheader_ascx PopupHeader1;
+    protected HtmlInputHidden hidAutoGenerateClientId;
+    protected HtmlInputHidden hidDDate;
+    protected ScriptManager smUserCreation;
+    protected UpdatePanel upUserCreation;
+    protected HtmlGenericControl dvUser;
+    protected LinkButton lnkBasicInfo;
+    protected LinkButton lnkPersonalDetails;
+    protected LinkButton lnkBankDetails;
+    protected LinkButton lnkProductDetails;
+    protected ValidationSummary vsUser;
+    protected MultiView mvUser;
+
+    protected View vwBasicInfo;
+    protected FTWebLiteral basicInfo;
+    protected HtmlTableRow trClientId;
+    protected FTWebLiteral FTWebLiteral1;
+    protected TextBox txtClientId;
+    protected HtmlTable divUserAdminDetails;
+    protected HtmlTableCell spnOthrPrdctBrnchId;
+    protected FTWebLiteral FTWebLiteral4;
+    protected TextBox txtOthrPrdctBrnchId;
+    protected FTWebLabel lblGroupId;
+    protected HtmlTableRow trRole;
+    protected HtmlTableCell spnRole;
+    protected FTWebLiteral FTWebLiteral2;
+    protected DropDownList ddlRole;
+    protected HtmlTableCell spnCategory;
+    protected FTWebLiteral FTWebLiteral3;
+    protected HtmlTableCell tdCategory;
+    protected DropDownList ddlCategory;
+    protected HtmlTableRow trBrokerCode;
+    protected HtmlTableCell spnBrokerCode;
+    protected FTWebLiteral FTWebLiteral5;
+    protected TextBox txtBrokerCode;
+    protected HtmlTableCell spnMappedDealerSubBroker;
+    protected FTWebLiteral FTWebLiteral6;
+    protected DropDownList ddlMappedDealerSubbroker;
+    protected HtmlTableCell spnActiveStatus;
+    protected FTWebLiteral FTWebLiteral7;
+    protected DropDownList ddlUserStatus;
+    protected FTWebLiteral FTWebLiteral8;
+    protected CheckBoxList chklstPasswordPTNOptions;
+    protected HtmlTableRow trProductsAllowed;
+    protected HtmlTableCell spnProductsAllowed;
+    protected FTWebLiteral FTWebLiteral9;
+    protected CheckBoxList chklstProductAllowed;
+    protected HtmlTable divSecondLevel;
+    protected HtmlTableCell Span1;
+    protected FTWebLiteral FTWebLiteral10;
+    protected HtmlTableCell spnTokenId;
+    protected FTWebLiteral FTWebLiteral11;
+    protected TextBox txtTokenId;
+    protected FTWebLiteral FTWebLiteral12;
+    protected DropDownList ddlVendorList;
+    protected FTWebRequiredFieldValidator rfvClientId;
+    protected FTWebRequiredFieldValidator rfvClientId1;
+    protected FTWebRegularExpressionValidator revClientId;
+    protected FTWebRegularExpressionValidator revClientId1;
+    protected FTWebRequiredFieldValidator rfvOthrPrdctBrnchId;
+    protected FTWebRequiredFieldValidator rfvRole;
+    protected FTWebRequiredFieldValidator rfvBrokerCode;
+    protected FTWebRequiredFieldValidator rfvtTokenId;
+    protected FTWebRequiredFieldValidator rfvVendorList;
+    protected FTWebRequiredFieldValidator rfvtTokenId1;
+    protected FTWebRequiredFieldValidator rfvVendorList1;
+    protected CustomValidator cvCreateUser;
+    protected CustomValidator cvcheckAvail;
+
+    protected View vwPersonalDetails;
+    protected FTWebLiteral FTWebLiteral17;
+    protected FTWebLiteral FTWebLiteral18;
+    protected TextBox txtFName;
+    protected FTWebLiteral FTWebLiteral19;
+    protected TextBox txtLName;
+    protected HtmlTableRow trDate;
+    protected HtmlTableCell spnDDOB;
+    protected FTWebLiteral dobInfo;
+    protected DropDownList ddlDOBType;
+    protected HtmlTableCell spnDOB;
+    protected FTWebLabel lblDOB;
+    protected HtmlInputText txtDOB;
+
+    protected View vwBankDetails;
+    protected FTWebLiteral bnkDetails;
+    protected FTWebButton btnAddNewBank;
+    protected GridView gvBankDetails;
+    protected CustomValidator cvBankDetails;
+
+    protected View vwProductDetails;
+    protected HtmlGenericControl divDPDetails;
+    protected FTWebLiteral dpDetails;
+    protected HtmlGenericControl divMFDetails;
+    protected FTWebLiteral mfDetails;
+
+    protected HtmlGenericControl dvMessage;
+    protected FTWebLabel lblMesssage;
+    protected HtmlAnchor lnkPOA;
+}
