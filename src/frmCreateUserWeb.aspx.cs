@@ -460,7 +460,6 @@ namespace ASP
         {
             CustomValidator validator = new CustomValidator();
             cvCreateUser = validator;
-            validator.ApplyStyleSheetSkin(this);
             validator.ID = "cvCreateUser";
             validator.Display = ValidatorDisplay.None;
             return validator;
