@@ -31,10 +31,11 @@ function ValidateBankDetails(source, args) {
     var error = null, defaults = 0;
     for (var i = 0; grid && i < grid.rows.length; i++) {
         var row = grid.rows[i];
-        if (!findBankField(row, 'ddlBankName')) {
+        var bank = findBankField(row, 'ddlBankName');
+        if (!bank) {
             continue;
         }
-        if (findBankField(row, 'ddlBankName').value == '0') {
+        if (bank.value == '0') {
             error = 'Please select Bank name';
         } else if (!new RegExp(BANKACCOUNTNO_REGEX).test(findBankField(row, 'txtAcctNo').value)) {
             error = 'Please enter valid Account No';
