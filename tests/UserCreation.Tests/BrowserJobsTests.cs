@@ -91,6 +91,11 @@ namespace UserCreation.Tests
             var expected = DateTime.ParseExact(month, "MMMM yyyy", System.Globalization.CultureInfo.GetCultureInfo("en-GB"));
             Assert.Equal($"15-{expected:MM-yyyy}", Find("txtDOB").GetAttribute("value"));
             Assert.True(PageIsMarked);
+
+            // Left open while its tab is left, it would write into a date box that is gone.
+            Find("imgDOB").Click();
+            ShowTab("lnkBankDetails");
+            Assert.False(Find("divDatePicker").Displayed);
         }
 
         [Fact]

@@ -74,6 +74,10 @@ function pageLoad() {
         };
         window.GetElement.formStandsIn = true;
     }
+    // A postback renders the date box anew, so a calendar left open would write into the old one.
+    if (datePicker) {
+        datePicker.style.display = 'none';
+    }
     var role = document.getElementById('ddlRole');
     if (role) {
         role.onchange = showCategory;
