@@ -32,14 +32,7 @@ namespace ASP {
                                                                                     <td>
                                                                                         <div id=""divBankGrid"" style=""overflow: auto; width: 100%;"">
                                                                                             ");
-            // Five slots are needed because index 4 is read as a flag. True appears on the literal
-            // blocks and false on the server controls.
-            object[] __codeArray = new object[5];
-            __codeArray[0] = @__ctrl;
-            __codeArray[2] = 76958;
-            __codeArray[3] = 1047;
-            __codeArray[4] = true;
-            this.__PageInspector_SetTraceData(__codeArray);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 76958, 1047, true });
             return @__ctrl;
         }
         
@@ -49,12 +42,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.LiteralControl(@"
                                                                                                             ");
             @__ctrl.TemplateControl = this;
-            object[] __codeArray = new object[5];
-            __codeArray[0] = @__ctrl;
-            __codeArray[2] = 78993;
-            __codeArray[3] = 110;
-            __codeArray[4] = true;
-            this.__PageInspector_SetTraceData(__codeArray);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 78993, 110, true });
             return @__ctrl;
         }
         
@@ -64,7 +52,7 @@ namespace ASP {
             // When an activator is registered for the application, it supplies the control
             // instance. If it returns null for this type, the lines after this one fail. Without
             // an activator, a plain instance is created.
-            System.IServiceProvider @__serviceProvider = ((System.IServiceProvider)(System.Web.HttpRuntime.WebObjectActivator));
+            System.IServiceProvider @__serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
             if ((@__serviceProvider != null)) {
                 @__ctrl = ((System.Web.UI.HtmlControls.HtmlInputHidden)(@__serviceProvider.GetService(typeof(System.Web.UI.HtmlControls.HtmlInputHidden))));
             }
@@ -79,31 +67,22 @@ namespace ASP {
             // The value is filled only when DataBind runs on the row. On a postback without a
             // rebind, the hidden field keeps what the browser posted back.
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control319);
-            object[] __codeArray = new object[5];
-            __codeArray[0] = @__ctrl;
-            // Index 1 of the trace array is never filled here and stays null; only indexes 0, 2, 3
-            // and 4 are set.
-            __codeArray[2] = 79103;
-            __codeArray[3] = 117;
-            __codeArray[4] = false;
-            this.__PageInspector_SetTraceData(__codeArray);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 79103, 117, false });
             return @__ctrl;
         }
 
         public void __DataBinding__control319(object sender, System.EventArgs e) {
             System.Web.UI.HtmlControls.HtmlInputHidden hidDefault;
             System.Web.UI.IDataItemContainer Container;
-            HtmlInputHidden TargetControl;
             hidDefault = ((System.Web.UI.HtmlControls.HtmlInputHidden)(sender));
             // BindingContainer is the grid row that owns this control, so Container.DataItem is
             // that row's record. Casting to IDataItemContainer fails if the template is moved into
             // a container that does not implement it.
             Container = ((System.Web.UI.IDataItemContainer)(hidDefault.BindingContainer));
-            TargetControl = ((System.Web.UI.HtmlControls.HtmlInputHidden)(hidDefault));
-                // Convert.ToString turns a null or DBNull "iDefault" into an empty string, so a
-                // row with no stored flag posts back "". DataBinder.Eval throws if the data item
-                // has no member called "iDefault", so renaming the column breaks every row.
-                TargetControl.Value = System.Convert.ToString(DataBinder.Eval(Container.DataItem, "iDefault"), System.Globalization.CultureInfo.CurrentCulture);
+            // Convert.ToString turns a null or DBNull "iDefault" into an empty string, so a
+            // row with no stored flag posts back "". DataBinder.Eval throws if the data item
+            // has no member called "iDefault", so renaming the column breaks every row.
+            hidDefault.Value = System.Convert.ToString(DataBinder.Eval(Container.DataItem, "iDefault"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -112,12 +91,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.LiteralControl(@"
                                                                                                             ");
             @__ctrl.TemplateControl = this;
-            object[] __codeArray = new object[5];
-            __codeArray[0] = @__ctrl;
-            __codeArray[2] = 79220;
-            __codeArray[3] = 110;
-            __codeArray[4] = true;
-            this.__PageInspector_SetTraceData(__codeArray);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 79220, 110, true });
             return @__ctrl;
         }
         
@@ -126,7 +100,7 @@ namespace ASP {
             System.Web.UI.WebControls.CheckBox @__ctrl;
             // Same activator rule as the hidden field: a registered provider must be able to
             // create a CheckBox.
-            System.IServiceProvider @__serviceProvider = ((System.IServiceProvider)(System.Web.HttpRuntime.WebObjectActivator));
+            System.IServiceProvider @__serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
             if ((@__serviceProvider != null)) {
                 @__ctrl = ((System.Web.UI.WebControls.CheckBox)(@__serviceProvider.GetService(typeof(System.Web.UI.WebControls.CheckBox))));
             }
@@ -141,12 +115,7 @@ namespace ASP {
             // client IDs apart, so code must look the box up through the row, not the page.
             @__ctrl.ID = "rdoDefaultBank";
             @__ctrl.CssClass = "label tcBk";
-            object[] __codeArray = new object[5];
-            __codeArray[0] = @__ctrl;
-            __codeArray[2] = 79330;
-            __codeArray[3] = 72;
-            __codeArray[4] = false;
-            this.__PageInspector_SetTraceData(__codeArray);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 79330, 72, false });
             return @__ctrl;
         }
         
@@ -156,12 +125,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.LiteralControl(@"
                                                                                                         ");
             @__ctrl.TemplateControl = this;
-            object[] __codeArray = new object[5];
-            __codeArray[0] = @__ctrl;
-            __codeArray[2] = 79402;
-            __codeArray[3] = 106;
-            __codeArray[4] = true;
-            this.__PageInspector_SetTraceData(__codeArray);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 79402, 106, true });
             return @__ctrl;
         }
         
@@ -212,12 +176,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("                                                      \r\n                                                                                                    ");
             @__ctrl.TemplateControl = this;
-            object[] __codeArray = new object[5];
-            __codeArray[0] = @__ctrl;
-            __codeArray[2] = 80106;
-            __codeArray[3] = 156;
-            __codeArray[4] = true;
-            this.__PageInspector_SetTraceData(__codeArray);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 80106, 156, true });
             return @__ctrl;
         }
         
@@ -242,7 +201,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.DropDownList __BuildControl__control327() {
             System.Web.UI.WebControls.DropDownList @__ctrl;
-            System.IServiceProvider @__serviceProvider = ((System.IServiceProvider)(System.Web.HttpRuntime.WebObjectActivator));
+            System.IServiceProvider @__serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
             if ((@__serviceProvider != null)) {
                 @__ctrl = ((System.Web.UI.WebControls.DropDownList)(@__serviceProvider.GetService(typeof(System.Web.UI.WebControls.DropDownList))));
             }
@@ -257,12 +216,7 @@ namespace ASP {
             @__ctrl.ID = "ddlProductType";
             @__ctrl.CssClass = "label dropdownSize";
             this.__BuildControl__control328(@__ctrl.Items);
-            object[] __codeArray = new object[5];
-            __codeArray[0] = @__ctrl;
-            __codeArray[2] = 80262;
-            __codeArray[3] = 391;
-            __codeArray[4] = false;
-            this.__PageInspector_SetTraceData(__codeArray);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 80262, 391, false });
             return @__ctrl;
         }
         
@@ -271,12 +225,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("                                                      \r\n                                                                                                ");
             @__ctrl.TemplateControl = this;
-            object[] __codeArray = new object[5];
-            __codeArray[0] = @__ctrl;
-            __codeArray[2] = 80653;
-            __codeArray[3] = 152;
-            __codeArray[4] = true;
-            this.__PageInspector_SetTraceData(__codeArray);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 80653, 152, true });
             return @__ctrl;
         }
         
@@ -321,19 +270,14 @@ namespace ASP {
             @__ctrl = new System.Web.UI.LiteralControl(@"
                                                                                                             ");
             @__ctrl.TemplateControl = this;
-            object[] __codeArray = new object[5];
-            __codeArray[0] = @__ctrl;
-            __codeArray[2] = 81484;
-            __codeArray[3] = 110;
-            __codeArray[4] = true;
-            this.__PageInspector_SetTraceData(__codeArray);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 81484, 110, true });
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control335() {
             System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
-            System.IServiceProvider @__serviceProvider = ((System.IServiceProvider)(System.Web.HttpRuntime.WebObjectActivator));
+            System.IServiceProvider @__serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
             if ((@__serviceProvider != null)) {
                 @__ctrl = ((System.Web.UI.HtmlControls.HtmlInputHidden)(@__serviceProvider.GetService(typeof(System.Web.UI.HtmlControls.HtmlInputHidden))));
             }
@@ -346,25 +290,18 @@ namespace ASP {
             // it.
             @__ctrl.ID = "hidAddModify";
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control335);
-            object[] __codeArray = new object[5];
-            __codeArray[0] = @__ctrl;
-            __codeArray[2] = 81594;
-            __codeArray[3] = 121;
-            __codeArray[4] = false;
-            this.__PageInspector_SetTraceData(__codeArray);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 81594, 121, false });
             return @__ctrl;
         }
 
         public void __DataBinding__control335(object sender, System.EventArgs e) {
             System.Web.UI.HtmlControls.HtmlInputHidden hidAddModify;
             System.Web.UI.IDataItemContainer Container;
-            HtmlInputHidden TargetControl;
             hidAddModify = ((System.Web.UI.HtmlControls.HtmlInputHidden)(sender));
             Container = ((System.Web.UI.IDataItemContainer)(hidAddModify.BindingContainer));
-            TargetControl = ((System.Web.UI.HtmlControls.HtmlInputHidden)(hidAddModify));
-                // Like the default flag, "sAddModify" must exist on every bound item. A null value
-                // becomes "", so code that reads the posted value has to treat "" as its own case.
-                TargetControl.Value = System.Convert.ToString(DataBinder.Eval(Container.DataItem, "sAddModify"), System.Globalization.CultureInfo.CurrentCulture);
+            // Like the default flag, "sAddModify" must exist on every bound item. A null value
+            // becomes "", so code that reads the posted value has to treat "" as its own case.
+            hidAddModify.Value = System.Convert.ToString(DataBinder.Eval(Container.DataItem, "sAddModify"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -373,12 +310,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.LiteralControl(@"
                                                                                                             ");
             @__ctrl.TemplateControl = this;
-            object[] __codeArray = new object[5];
-            __codeArray[0] = @__ctrl;
-            __codeArray[2] = 81715;
-            __codeArray[3] = 110;
-            __codeArray[4] = true;
-            this.__PageInspector_SetTraceData(__codeArray);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 81715, 110, true });
             return @__ctrl;
         }
         
@@ -402,7 +334,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.DropDownList __BuildControl__control337() {
             System.Web.UI.WebControls.DropDownList @__ctrl;
-            System.IServiceProvider @__serviceProvider = ((System.IServiceProvider)(System.Web.HttpRuntime.WebObjectActivator));
+            System.IServiceProvider @__serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
             if ((@__serviceProvider != null)) {
                 @__ctrl = ((System.Web.UI.WebControls.DropDownList)(@__serviceProvider.GetService(typeof(System.Web.UI.WebControls.DropDownList))));
             }
@@ -417,12 +349,7 @@ namespace ASP {
             @__ctrl.ID = "ddlBankName";
             @__ctrl.CssClass = "label dropdownSize";
             this.__BuildControl__control338(@__ctrl.Items);
-            object[] __codeArray = new object[5];
-            __codeArray[0] = @__ctrl;
-            __codeArray[2] = 81825;
-            __codeArray[3] = 408;
-            __codeArray[4] = false;
-            this.__PageInspector_SetTraceData(__codeArray);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 81825, 408, false });
             return @__ctrl;
         }
         
@@ -432,19 +359,14 @@ namespace ASP {
             @__ctrl = new System.Web.UI.LiteralControl(@"
                                                                                                             ");
             @__ctrl.TemplateControl = this;
-            object[] __codeArray = new object[5];
-            __codeArray[0] = @__ctrl;
-            __codeArray[2] = 82233;
-            __codeArray[3] = 110;
-            __codeArray[4] = true;
-            this.__PageInspector_SetTraceData(__codeArray);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 82233, 110, true });
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private FTWebControl.FTWebRequiredFieldValidator __BuildControl__control341() {
             FTWebControl.FTWebRequiredFieldValidator @__ctrl;
-            System.IServiceProvider @__serviceProvider = ((System.IServiceProvider)(System.Web.HttpRuntime.WebObjectActivator));
+            System.IServiceProvider @__serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
             if ((@__serviceProvider != null)) {
                 @__ctrl = ((FTWebControl.FTWebRequiredFieldValidator)(@__serviceProvider.GetService(typeof(FTWebControl.FTWebRequiredFieldValidator))));
             }
@@ -472,12 +394,7 @@ namespace ASP {
             // counts as no selection. If either value changes alone, the placeholder passes as a
             // real bank.
             @__ctrl.InitialValue = "0";
-            object[] __codeArray = new object[5];
-            __codeArray[0] = @__ctrl;
-            __codeArray[2] = 82343;
-            __codeArray[3] = 467;
-            __codeArray[4] = false;
-            this.__PageInspector_SetTraceData(__codeArray);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 82343, 467, false });
             return @__ctrl;
         }
         
@@ -487,12 +404,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.LiteralControl(@"
                                                                                                         ");
             @__ctrl.TemplateControl = this;
-            object[] __codeArray = new object[5];
-            __codeArray[0] = @__ctrl;
-            __codeArray[2] = 82810;
-            __codeArray[3] = 106;
-            __codeArray[4] = true;
-            this.__PageInspector_SetTraceData(__codeArray);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 82810, 106, true });
             return @__ctrl;
         }
         
@@ -550,19 +462,14 @@ namespace ASP {
             @__ctrl = new System.Web.UI.LiteralControl(@"
                                                                                                             ");
             @__ctrl.TemplateControl = this;
-            object[] __codeArray = new object[5];
-            __codeArray[0] = @__ctrl;
-            __codeArray[2] = 83471;
-            __codeArray[3] = 110;
-            __codeArray[4] = true;
-            this.__PageInspector_SetTraceData(__codeArray);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 83471, 110, true });
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControl__control347() {
             System.Web.UI.WebControls.TextBox @__ctrl;
-            System.IServiceProvider @__serviceProvider = ((System.IServiceProvider)(System.Web.HttpRuntime.WebObjectActivator));
+            System.IServiceProvider @__serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
             if ((@__serviceProvider != null)) {
                 @__ctrl = ((System.Web.UI.WebControls.TextBox)(@__serviceProvider.GetService(typeof(System.Web.UI.WebControls.TextBox))));
             }
@@ -580,25 +487,18 @@ namespace ASP {
             // The box is 90 pixels wide, matching the 90-pixel header set for this column.
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(90, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control347);
-            object[] __codeArray = new object[5];
-            __codeArray[0] = @__ctrl;
-            __codeArray[2] = 83581;
-            __codeArray[3] = 289;
-            __codeArray[4] = false;
-            this.__PageInspector_SetTraceData(__codeArray);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 83581, 289, false });
             return @__ctrl;
         }
 
         public void __DataBinding__control347(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.TextBox txtBranchName;
             System.Web.UI.IDataItemContainer Container;
-            TextBox TargetControl;
             txtBranchName = ((System.Web.UI.WebControls.TextBox)(sender));
             Container = ((System.Web.UI.IDataItemContainer)(txtBranchName.BindingContainer));
-            TargetControl = ((System.Web.UI.WebControls.TextBox)(txtBranchName));
-                // A null or DBNull branch name binds as an empty box. A value longer than 40
-                // characters is still shown in full, because maxlength only stops typing.
-                TargetControl.Text = System.Convert.ToString(DataBinder.Eval(Container.DataItem, "sBranchName"), System.Globalization.CultureInfo.CurrentCulture);
+            // A null or DBNull branch name binds as an empty box. A value longer than 40
+            // characters is still shown in full, because maxlength only stops typing.
+            txtBranchName.Text = System.Convert.ToString(DataBinder.Eval(Container.DataItem, "sBranchName"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -607,12 +507,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.LiteralControl(@"
                                                                                                         ");
             @__ctrl.TemplateControl = this;
-            object[] __codeArray = new object[5];
-            __codeArray[0] = @__ctrl;
-            __codeArray[2] = 83870;
-            __codeArray[3] = 106;
-            __codeArray[4] = true;
-            this.__PageInspector_SetTraceData(__codeArray);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 83870, 106, true });
             return @__ctrl;
         }
         
@@ -653,19 +548,14 @@ namespace ASP {
             @__ctrl = new System.Web.UI.LiteralControl(@"
                                                                                                             ");
             @__ctrl.TemplateControl = this;
-            object[] __codeArray = new object[5];
-            __codeArray[0] = @__ctrl;
-            __codeArray[2] = 84530;
-            __codeArray[3] = 110;
-            __codeArray[4] = true;
-            this.__PageInspector_SetTraceData(__codeArray);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 84530, 110, true });
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControl__control353() {
             System.Web.UI.WebControls.TextBox @__ctrl;
-            System.IServiceProvider @__serviceProvider = ((System.IServiceProvider)(System.Web.HttpRuntime.WebObjectActivator));
+            System.IServiceProvider @__serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
             if ((@__serviceProvider != null)) {
                 @__ctrl = ((System.Web.UI.WebControls.TextBox)(@__serviceProvider.GetService(typeof(System.Web.UI.WebControls.TextBox))));
             }
@@ -681,25 +571,18 @@ namespace ASP {
             @__ctrl.CssClass = "label tcBk";
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(90, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control353);
-            object[] __codeArray = new object[5];
-            __codeArray[0] = @__ctrl;
-            __codeArray[2] = 84640;
-            __codeArray[3] = 289;
-            __codeArray[4] = false;
-            this.__PageInspector_SetTraceData(__codeArray);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 84640, 289, false });
             return @__ctrl;
         }
 
         public void __DataBinding__control353(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.TextBox txtBranchCity;
             System.Web.UI.IDataItemContainer Container;
-            TextBox TargetControl;
             txtBranchCity = ((System.Web.UI.WebControls.TextBox)(sender));
             Container = ((System.Web.UI.IDataItemContainer)(txtBranchCity.BindingContainer));
-            TargetControl = ((System.Web.UI.WebControls.TextBox)(txtBranchCity));
-                // Same rule as the branch name: a missing value shows as an empty box, and Eval
-                // throws if "sBranchCity" is absent from the item.
-                TargetControl.Text = System.Convert.ToString(DataBinder.Eval(Container.DataItem, "sBranchCity"), System.Globalization.CultureInfo.CurrentCulture);
+            // Same rule as the branch name: a missing value shows as an empty box, and Eval
+            // throws if "sBranchCity" is absent from the item.
+            txtBranchCity.Text = System.Convert.ToString(DataBinder.Eval(Container.DataItem, "sBranchCity"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -708,12 +591,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.LiteralControl(@"
                                                                                                         ");
             @__ctrl.TemplateControl = this;
-            object[] __codeArray = new object[5];
-            __codeArray[0] = @__ctrl;
-            __codeArray[2] = 84929;
-            __codeArray[3] = 106;
-            __codeArray[4] = true;
-            this.__PageInspector_SetTraceData(__codeArray);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 84929, 106, true });
             return @__ctrl;
         }
         
@@ -754,19 +632,14 @@ namespace ASP {
             @__ctrl = new System.Web.UI.LiteralControl(@"
                                                                                                             ");
             @__ctrl.TemplateControl = this;
-            object[] __codeArray = new object[5];
-            __codeArray[0] = @__ctrl;
-            __codeArray[2] = 85588;
-            __codeArray[3] = 110;
-            __codeArray[4] = true;
-            this.__PageInspector_SetTraceData(__codeArray);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 85588, 110, true });
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControl__control359() {
             System.Web.UI.WebControls.TextBox @__ctrl;
-            System.IServiceProvider @__serviceProvider = ((System.IServiceProvider)(System.Web.HttpRuntime.WebObjectActivator));
+            System.IServiceProvider @__serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
             if ((@__serviceProvider != null)) {
                 @__ctrl = ((System.Web.UI.WebControls.TextBox)(@__serviceProvider.GetService(typeof(System.Web.UI.WebControls.TextBox))));
             }
@@ -781,26 +654,19 @@ namespace ASP {
             @__ctrl.MaxLength = 20;
             @__ctrl.CssClass = "label tcBk";
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control359);
-            object[] __codeArray = new object[5];
-            __codeArray[0] = @__ctrl;
-            __codeArray[2] = 85698;
-            __codeArray[3] = 158;
-            __codeArray[4] = false;
-            this.__PageInspector_SetTraceData(__codeArray);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 85698, 158, false });
             return @__ctrl;
         }
 
         public void __DataBinding__control359(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.TextBox txtAcctNo;
             System.Web.UI.IDataItemContainer Container;
-            TextBox TargetControl;
             txtAcctNo = ((System.Web.UI.WebControls.TextBox)(sender));
             Container = ((System.Web.UI.IDataItemContainer)(txtAcctNo.BindingContainer));
-            TargetControl = ((System.Web.UI.WebControls.TextBox)(txtAcctNo));
-                // The account number is shown as text. A numeric source value is formatted with
-                // the current culture, which can add group separators or change digits for some
-                // cultures.
-                TargetControl.Text = System.Convert.ToString(DataBinder.Eval(Container.DataItem, "sAccountNo"), System.Globalization.CultureInfo.CurrentCulture);
+            // The account number is shown as text. A numeric source value is formatted with
+            // the current culture, which can add group separators or change digits for some
+            // cultures.
+            txtAcctNo.Text = System.Convert.ToString(DataBinder.Eval(Container.DataItem, "sAccountNo"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -809,12 +675,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.LiteralControl(@"
                                                                                                         ");
             @__ctrl.TemplateControl = this;
-            object[] __codeArray = new object[5];
-            __codeArray[0] = @__ctrl;
-            __codeArray[2] = 85856;
-            __codeArray[3] = 106;
-            __codeArray[4] = true;
-            this.__PageInspector_SetTraceData(__codeArray);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 85856, 106, true });
             return @__ctrl;
         }
         
