@@ -29,19 +29,19 @@ namespace ASP {
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.TemplateField)(__ctrl)).ItemTemplate = ((System.Web.UI.ITemplate)(new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control357), null)));
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control357), null);
 
 #line default
 #line hidden
             
 #line 89 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.TemplateField)(__ctrl)).HeaderText = "Account No";
+            __ctrl.HeaderText = "Account No";
 
 #line default
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            this.__BuildControl__control361(((System.Web.UI.WebControls.TemplateField)(__ctrl)).HeaderStyle);
+            this.__BuildControl__control361(__ctrl.HeaderStyle);
 
 #line default
 #line hidden
@@ -64,7 +64,7 @@ namespace ASP {
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.LiteralControl)(__ctrl)).TemplateControl = this;
+            __ctrl.TemplateControl = this;
 
 #line default
 #line hidden
@@ -87,7 +87,7 @@ namespace ASP {
             // If an object activator is registered for the application, it supplies the control;
             // otherwise a plain instance is created. Every control builder here follows the same
             // rule.
-            if ((((System.IServiceProvider)(global::System.Web.HttpRuntime.WebObjectActivator)) != null)) {
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
 
 #line default
 #line hidden
@@ -116,37 +116,37 @@ namespace ASP {
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).TemplateControl = this;
+            __ctrl.TemplateControl = this;
 
 #line default
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).ApplyStyleSheetSkin(this.Page);
+            __ctrl.ApplyStyleSheetSkin(this.Page);
 
 #line default
 #line hidden
             
 #line 95 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).ID = "txtIFSC";
+            __ctrl.ID = "txtIFSC";
 
 #line default
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).MaxLength = 11;
+            __ctrl.MaxLength = 11;
 
 #line default
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).CssClass = "label tcBk";
+            __ctrl.CssClass = "label tcBk";
 
 #line default
 #line hidden
             
 #line 95 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).DataBinding += new System.EventHandler(this.__DataBinding__control365);
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control365);
 
 #line default
 #line hidden
@@ -191,7 +191,7 @@ namespace ASP {
 #line hidden
             
 #line 95 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.LiteralControl)(__ctrl)).TemplateControl = this;
+            __ctrl.TemplateControl = this;
 
 #line default
 #line hidden
@@ -302,31 +302,31 @@ namespace ASP {
 #line hidden
             
 #line 90 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.TemplateField)(__ctrl)).ItemTemplate = ((System.Web.UI.ITemplate)(new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control363), null)));
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control363), null);
 
 #line default
 #line hidden
             
 #line 90 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.TemplateField)(__ctrl)).HeaderText = "IFSC";
+            __ctrl.HeaderText = "IFSC";
 
 #line default
 #line hidden
             
 #line 93 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.TemplateField)(__ctrl)).HeaderStyle.Width = new System.Web.UI.WebControls.Unit(14, System.Web.UI.WebControls.UnitType.Percentage);
+            __ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(14, System.Web.UI.WebControls.UnitType.Percentage);
 
 #line default
 #line hidden
             
 #line 90 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.TemplateField)(__ctrl)).ItemStyle.Width = new System.Web.UI.WebControls.Unit(14, System.Web.UI.WebControls.UnitType.Percentage);
+            __ctrl.ItemStyle.Width = new System.Web.UI.WebControls.Unit(14, System.Web.UI.WebControls.UnitType.Percentage);
 
 #line default
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            this.__BuildControl__control367(((System.Web.UI.WebControls.TemplateField)(__ctrl)).HeaderStyle);
+            this.__BuildControl__control367(__ctrl.HeaderStyle);
 
 #line default
 #line hidden
@@ -345,7 +345,7 @@ namespace ASP {
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.LiteralControl)(__ctrl)).TemplateControl = this;
+            __ctrl.TemplateControl = this;
 
 #line default
 #line hidden
@@ -366,7 +366,7 @@ namespace ASP {
         private System.Web.UI.WebControls.TextBox __BuildControl__control371() {
             System.Web.UI.WebControls.TextBox __ctrl;
 #line 101 "..\..\Admin\frmCreateUser.aspx"
-            if ((((System.IServiceProvider)(global::System.Web.HttpRuntime.WebObjectActivator)) != null)) {
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
 
 #line default
 #line hidden
@@ -395,37 +395,37 @@ namespace ASP {
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).TemplateControl = this;
+            __ctrl.TemplateControl = this;
 
 #line default
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).ApplyStyleSheetSkin(this.Page);
+            __ctrl.ApplyStyleSheetSkin(this.Page);
 
 #line default
 #line hidden
             
 #line 101 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).ID = "txtCustomerId";
+            __ctrl.ID = "txtCustomerId";
 
 #line default
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).MaxLength = 15;
+            __ctrl.MaxLength = 15;
 
 #line default
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).CssClass = "label tcBk";
+            __ctrl.CssClass = "label tcBk";
 
 #line default
 #line hidden
             
 #line 101 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).DataBinding += new System.EventHandler(this.__DataBinding__control371);
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control371);
 
 #line default
 #line hidden
@@ -469,7 +469,7 @@ namespace ASP {
 #line hidden
             
 #line 101 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.LiteralControl)(__ctrl)).TemplateControl = this;
+            __ctrl.TemplateControl = this;
 
 #line default
 #line hidden
@@ -582,19 +582,19 @@ namespace ASP {
 #line hidden
             
 #line 96 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.TemplateField)(__ctrl)).ItemTemplate = ((System.Web.UI.ITemplate)(new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control369), null)));
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control369), null);
 
 #line default
 #line hidden
             
 #line 96 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.TemplateField)(__ctrl)).HeaderText = "Customer Id";
+            __ctrl.HeaderText = "Customer Id";
 
 #line default
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            this.__BuildControl__control373(((System.Web.UI.WebControls.TemplateField)(__ctrl)).HeaderStyle);
+            this.__BuildControl__control373(__ctrl.HeaderStyle);
 
 #line default
 #line hidden
@@ -613,7 +613,7 @@ namespace ASP {
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.LiteralControl)(__ctrl)).TemplateControl = this;
+            __ctrl.TemplateControl = this;
 
 #line default
 #line hidden
@@ -639,13 +639,13 @@ namespace ASP {
 #line hidden
             
 #line 107 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.ListItem)(__ctrl)).Text = "--SELECT--";
+            __ctrl.Text = "--SELECT--";
 
 #line default
 #line hidden
             
 #line 107 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.ListItem)(__ctrl)).Value = "0";
+            __ctrl.Value = "0";
 
 #line default
 #line hidden
@@ -684,7 +684,7 @@ namespace ASP {
         private System.Web.UI.WebControls.DropDownList __BuildControl__control377() {
             System.Web.UI.WebControls.DropDownList __ctrl;
 #line 106 "..\..\Admin\frmCreateUser.aspx"
-            if ((((System.IServiceProvider)(global::System.Web.HttpRuntime.WebObjectActivator)) != null)) {
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
 
 #line default
 #line hidden
@@ -713,31 +713,31 @@ namespace ASP {
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.DropDownList)(__ctrl)).TemplateControl = this;
+            __ctrl.TemplateControl = this;
 
 #line default
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.DropDownList)(__ctrl)).ApplyStyleSheetSkin(this.Page);
+            __ctrl.ApplyStyleSheetSkin(this.Page);
 
 #line default
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.DropDownList)(__ctrl)).AppendDataBoundItems = true;
+            __ctrl.AppendDataBoundItems = true;
 
 #line default
 #line hidden
             
 #line 106 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.DropDownList)(__ctrl)).ID = "ddlAccountType";
+            __ctrl.ID = "ddlAccountType";
 
 #line default
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.DropDownList)(__ctrl)).CssClass = "label dropdownSize";
+            __ctrl.CssClass = "label dropdownSize";
 
 #line default
 #line hidden
@@ -745,7 +745,7 @@ namespace ASP {
 #line 1 "..\..\Admin\frmCreateUser.aspx"
             // The placeholder is added here, before any data binding, and that is what keeps it at
             // index 0.
-            this.__BuildControl__control378(((System.Web.UI.WebControls.DropDownList)(__ctrl)).Items);
+            this.__BuildControl__control378(__ctrl.Items);
 
 #line default
 #line hidden
@@ -770,7 +770,7 @@ namespace ASP {
 #line hidden
             
 #line 114 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.LiteralControl)(__ctrl)).TemplateControl = this;
+            __ctrl.TemplateControl = this;
 
 #line default
 #line hidden
@@ -880,19 +880,19 @@ namespace ASP {
 #line hidden
             
 #line 102 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.TemplateField)(__ctrl)).ItemTemplate = ((System.Web.UI.ITemplate)(new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control375), null)));
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control375), null);
 
 #line default
 #line hidden
             
 #line 102 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.TemplateField)(__ctrl)).HeaderText = "Account Type";
+            __ctrl.HeaderText = "Account Type";
 
 #line default
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            this.__BuildControl__control381(((System.Web.UI.WebControls.TemplateField)(__ctrl)).HeaderStyle);
+            this.__BuildControl__control381(__ctrl.HeaderStyle);
 
 #line default
 #line hidden
@@ -911,7 +911,7 @@ namespace ASP {
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.LiteralControl)(__ctrl)).TemplateControl = this;
+            __ctrl.TemplateControl = this;
 
 #line default
 #line hidden
@@ -932,7 +932,7 @@ namespace ASP {
         private System.Web.UI.WebControls.ImageButton __BuildControl__control385() {
             System.Web.UI.WebControls.ImageButton __ctrl;
 #line 121 "..\..\Admin\frmCreateUser.aspx"
-            if ((((System.IServiceProvider)(global::System.Web.HttpRuntime.WebObjectActivator)) != null)) {
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
 
 #line default
 #line hidden
@@ -961,43 +961,43 @@ namespace ASP {
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.ImageButton)(__ctrl)).TemplateControl = this;
+            __ctrl.TemplateControl = this;
 
 #line default
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.ImageButton)(__ctrl)).ApplyStyleSheetSkin(this.Page);
+            __ctrl.ApplyStyleSheetSkin(this.Page);
 
 #line default
 #line hidden
             
 #line 121 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.ImageButton)(__ctrl)).ID = "imgbtnDelete";
+            __ctrl.ID = "imgbtnDelete";
 
 #line default
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.ImageButton)(__ctrl)).CausesValidation = false;
+            __ctrl.CausesValidation = false;
 
 #line default
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.ImageButton)(__ctrl)).ImageUrl = "~/images/btn_delete_enabled.gif";
+            __ctrl.ImageUrl = "~/images/btn_delete_enabled.gif";
 
 #line default
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.ImageButton)(__ctrl)).OnClientClick = "javascript:return confirm(\'Are you sure you want to delete this Bank ?\');";
+            __ctrl.OnClientClick = "javascript:return confirm(\'Are you sure you want to delete this Bank ?\');";
 
 #line default
 #line hidden
             
 #line 123 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.ImageButton)(__ctrl)).DataBinding += new System.EventHandler(this.__DataBinding__control385);
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control385);
 
 #line default
 #line hidden
@@ -1047,7 +1047,7 @@ namespace ASP {
 #line hidden
             
 #line 123 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.LiteralControl)(__ctrl)).TemplateControl = this;
+            __ctrl.TemplateControl = this;
 
 #line default
 #line hidden
@@ -1160,13 +1160,13 @@ namespace ASP {
 #line hidden
             
 #line 118 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.TemplateField)(__ctrl)).ItemTemplate = ((System.Web.UI.ITemplate)(new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control383), null)));
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control383), null);
 
 #line default
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            this.__BuildControl__control387(((System.Web.UI.WebControls.TemplateField)(__ctrl)).HeaderStyle);
+            this.__BuildControl__control387(__ctrl.HeaderStyle);
 
 #line default
 #line hidden
@@ -1369,7 +1369,7 @@ namespace ASP {
         private System.Web.UI.WebControls.GridView __BuildControlgvBankDetails() {
             System.Web.UI.WebControls.GridView __ctrl;
 #line 61 "..\..\Admin\frmCreateUser.aspx"
-            if ((((System.IServiceProvider)(global::System.Web.HttpRuntime.WebObjectActivator)) != null)) {
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
 
 #line default
 #line hidden
@@ -1406,49 +1406,49 @@ namespace ASP {
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.GridView)(__ctrl)).ApplyStyleSheetSkin(this.Page);
+            __ctrl.ApplyStyleSheetSkin(this.Page);
 
 #line default
 #line hidden
             
 #line 61 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.GridView)(__ctrl)).ID = "gvBankDetails";
+            __ctrl.ID = "gvBankDetails";
 
 #line default
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.GridView)(__ctrl)).AutoGenerateColumns = false;
+            __ctrl.AutoGenerateColumns = false;
 
 #line default
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.GridView)(__ctrl)).EmptyDataRowStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
+            __ctrl.EmptyDataRowStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
 
 #line default
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.GridView)(__ctrl)).HeaderStyle.Height = new System.Web.UI.WebControls.Unit(20, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.HeaderStyle.Height = new System.Web.UI.WebControls.Unit(20, System.Web.UI.WebControls.UnitType.Pixel);
 
 #line default
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.GridView)(__ctrl)).HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
+            __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
 
 #line default
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.GridView)(__ctrl)).EnableViewState = true;
+            __ctrl.EnableViewState = true;
 
 #line default
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.GridView)(__ctrl)).HeaderStyle.CssClass = "grdHead txtbd stTxt";
+            __ctrl.HeaderStyle.CssClass = "grdHead txtbd stTxt";
 
 #line default
 #line hidden
@@ -1457,19 +1457,19 @@ namespace ASP {
             // The columns must be added before RowDataBound and RowCommand are wired and before
             // any binding runs. The order they are added in fixes each column's cell index in
             // every row.
-            this.__BuildControl__control315(((System.Web.UI.WebControls.GridView)(__ctrl)).Columns);
+            this.__BuildControl__control315(__ctrl.Columns);
 
 #line default
 #line hidden
             
 #line 61 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.GridView)(__ctrl)).RowDataBound += new System.Web.UI.WebControls.GridViewRowEventHandler(this.gvBankDetails_RowDataBound);
+            __ctrl.RowDataBound += new System.Web.UI.WebControls.GridViewRowEventHandler(this.gvBankDetails_RowDataBound);
 
 #line default
 #line hidden
             
 #line 63 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.GridView)(__ctrl)).RowCommand += new System.Web.UI.WebControls.GridViewCommandEventHandler(this.gvBankDetails_RowCommand);
+            __ctrl.RowCommand += new System.Web.UI.WebControls.GridViewCommandEventHandler(this.gvBankDetails_RowCommand);
 
 #line default
 #line hidden
@@ -1525,7 +1525,7 @@ namespace ASP {
         private System.Web.UI.WebControls.CustomValidator __BuildControlcvBankDetails() {
             System.Web.UI.WebControls.CustomValidator __ctrl;
 #line 143 "..\..\Admin\frmCreateUser.aspx"
-            if ((((System.IServiceProvider)(global::System.Web.HttpRuntime.WebObjectActivator)) != null)) {
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
 
 #line default
 #line hidden
@@ -1559,37 +1559,37 @@ namespace ASP {
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.CustomValidator)(__ctrl)).ApplyStyleSheetSkin(this.Page);
+            __ctrl.ApplyStyleSheetSkin(this.Page);
 
 #line default
 #line hidden
             
 #line 143 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.CustomValidator)(__ctrl)).ID = "cvBankDetails";
+            __ctrl.ID = "cvBankDetails";
 
 #line default
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.CustomValidator)(__ctrl)).Display = System.Web.UI.WebControls.ValidatorDisplay.None;
+            __ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
 
 #line default
 #line hidden
             
 #line 143 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.CustomValidator)(__ctrl)).ClientValidationFunction = "ValidateBankDetails";
+            __ctrl.ClientValidationFunction = "ValidateBankDetails";
 
 #line default
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.CustomValidator)(__ctrl)).Visible = false;
+            __ctrl.Visible = false;
 
 #line default
 #line hidden
             
 #line 143 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.CustomValidator)(__ctrl)).ServerValidate += new System.Web.UI.WebControls.ServerValidateEventHandler(this.ValidateBankDetails);
+            __ctrl.ServerValidate += new System.Web.UI.WebControls.ServerValidateEventHandler(this.ValidateBankDetails);
 
 #line default
 #line hidden
@@ -1631,7 +1631,7 @@ namespace ASP {
         private System.Web.UI.WebControls.View __BuildControlvwBankDetails() {
             System.Web.UI.WebControls.View __ctrl;
 #line 38 "..\..\Admin\frmCreateUser.aspx"
-            if ((((System.IServiceProvider)(global::System.Web.HttpRuntime.WebObjectActivator)) != null)) {
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
 
 #line default
 #line hidden
@@ -1667,7 +1667,7 @@ namespace ASP {
 #line hidden
             
 #line 38 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.WebControls.View)(__ctrl)).ID = "vwBankDetails";
+            __ctrl.ID = "vwBankDetails";
 
 #line default
 #line hidden
@@ -1934,7 +1934,7 @@ namespace ASP {
         private FTWebControl.FTWebLiteral __BuildControldpDetails() {
             FTWebControl.FTWebLiteral __ctrl;
 #line 158 "..\..\Admin\frmCreateUser.aspx"
-            if ((((System.IServiceProvider)(global::System.Web.HttpRuntime.WebObjectActivator)) != null)) {
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
 
 #line default
 #line hidden
@@ -2028,7 +2028,7 @@ namespace ASP {
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.HtmlControls.HtmlGenericControl)(__ctrl)).ID = "divDPDetails";
+            __ctrl.ID = "divDPDetails";
 
 #line default
 #line hidden
@@ -2164,7 +2164,7 @@ namespace ASP {
         private FTWebControl.FTWebLiteral __BuildControlmfDetails() {
             FTWebControl.FTWebLiteral __ctrl;
 #line 171 "..\..\Admin\frmCreateUser.aspx"
-            if ((((System.IServiceProvider)(global::System.Web.HttpRuntime.WebObjectActivator)) != null)) {
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
 
 #line default
 #line hidden
