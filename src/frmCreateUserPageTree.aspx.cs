@@ -16,7 +16,7 @@ namespace ASP {
             // cast assumes the activator returns the requested type.
             System.IServiceProvider @__serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
             if (@__serviceProvider != null) {
-                @__ctrl = (System.Web.UI.HtmlControls.HtmlAnchor)System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.HtmlControls.HtmlAnchor));
+                @__ctrl = (System.Web.UI.HtmlControls.HtmlAnchor)@__serviceProvider.GetService(typeof(System.Web.UI.HtmlControls.HtmlAnchor));
             }
             else {
                 @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
@@ -195,7 +195,7 @@ namespace ASP {
  
             System.IServiceProvider @__serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
             if (@__serviceProvider != null) {
-                @__ctrl = (System.Web.UI.UpdatePanel)System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.UpdatePanel));
+                @__ctrl = (System.Web.UI.UpdatePanel)@__serviceProvider.GetService(typeof(System.Web.UI.UpdatePanel));
             }
             else {
                 @__ctrl = new System.Web.UI.UpdatePanel();
@@ -257,7 +257,7 @@ namespace ASP {
  
             System.IServiceProvider @__serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
             if (@__serviceProvider != null) {
-                @__ctrl = (System.Web.UI.HtmlControls.HtmlForm)System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.HtmlControls.HtmlForm));
+                @__ctrl = (System.Web.UI.HtmlControls.HtmlForm)@__serviceProvider.GetService(typeof(System.Web.UI.HtmlControls.HtmlForm));
             }
             else {
                 @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
