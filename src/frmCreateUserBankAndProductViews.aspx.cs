@@ -5,13 +5,8 @@ namespace ASP {
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
-    using System.Data.OleDb;
     using System.Web.UI.WebControls.WebParts;
     using System.Globalization;
-    using System.Drawing;
-    using Label = System.Web.UI.WebControls.Label;
-    using Image = System.Web.UI.WebControls.Image;
-    using Parameter = System.Data.OleDb.OleDbParameter;
     
     
     public partial class userinfo_frmcreateuser_aspx : global::Admin_frmCreateUser, System.Web.IHttpHandler {
@@ -1968,13 +1963,13 @@ namespace ASP {
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.Control)(__ctrl)).ID = "dpDetails";
+            __ctrl.ID = "dpDetails";
 
 #line default
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.ITextControl)(__ctrl)).Text = "DP Details";
+            __ctrl.Text = "DP Details";
 
 #line default
 #line hidden
@@ -2198,13 +2193,13 @@ namespace ASP {
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.Control)(__ctrl)).ID = "mfDetails";
+            __ctrl.ID = "mfDetails";
 
 #line default
 #line hidden
             
 #line 1 "..\..\Admin\frmCreateUser.aspx"
-            ((System.Web.UI.ITextControl)(__ctrl)).Text = "Mutual Fund Details";
+            __ctrl.Text = "Mutual Fund Details";
 
 #line default
 #line hidden

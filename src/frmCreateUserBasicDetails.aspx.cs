@@ -28,7 +28,7 @@ namespace ASP
 
             FTWebLiteral clientIdLiteral = new FTWebLiteral();
             FTWebLiteral1 = clientIdLiteral;
-            ((Control)clientIdLiteral).ID = "FTWebLiteral1";
+            clientIdLiteral.ID = "FTWebLiteral1";
             clientIdLiteral.Text = "Client Id:";
             cell.Controls.Add(clientIdLiteral);
 
@@ -85,7 +85,7 @@ namespace ASP
 
             FTWebLiteral branchLiteral = new FTWebLiteral();
             FTWebLiteral4 = branchLiteral;
-            ((Control)branchLiteral).ID = "FTWebLiteral4";
+            branchLiteral.ID = "FTWebLiteral4";
             branchLiteral.Text = "Other Product Branch Id:";
             cell.Controls.Add(branchLiteral);
 
@@ -119,9 +119,9 @@ namespace ASP
 
             FTWebLabel groupIdLabel = new FTWebLabel();
             lblGroupId = groupIdLabel;
-            ((Control)groupIdLabel).ApplyStyleSheetSkin(this);
-            ((Control)groupIdLabel).ID = "lblGroupId";
-            ((Control)groupIdLabel).Visible = false;
+            groupIdLabel.ApplyStyleSheetSkin(this);
+            groupIdLabel.ID = "lblGroupId";
+            groupIdLabel.Visible = false;
             cell.Controls.Add(groupIdLabel);
 
             return cell;
@@ -152,7 +152,7 @@ namespace ASP
 
             FTWebLiteral roleLiteral = new FTWebLiteral();
             FTWebLiteral2 = roleLiteral;
-            ((Control)roleLiteral).ID = "FTWebLiteral2";
+            roleLiteral.ID = "FTWebLiteral2";
             roleLiteral.Text = "Role:";
             cell.Controls.Add(roleLiteral);
 
@@ -188,7 +188,7 @@ namespace ASP
 
             FTWebLiteral categoryLiteral = new FTWebLiteral();
             FTWebLiteral3 = categoryLiteral;
-            ((Control)categoryLiteral).ID = "FTWebLiteral3";
+            categoryLiteral.ID = "FTWebLiteral3";
             categoryLiteral.Text = "Category:";
             cell.Controls.Add(categoryLiteral);
 
@@ -245,7 +245,7 @@ namespace ASP
 
             FTWebLiteral brokerCodeLiteral = new FTWebLiteral();
             FTWebLiteral5 = brokerCodeLiteral;
-            ((Control)brokerCodeLiteral).ID = "FTWebLiteral5";
+            brokerCodeLiteral.ID = "FTWebLiteral5";
             brokerCodeLiteral.Text = "Sub-Broker Code:";
             cell.Controls.Add(brokerCodeLiteral);
 
@@ -284,7 +284,7 @@ namespace ASP
 
             FTWebLiteral mappedLiteral = new FTWebLiteral();
             FTWebLiteral6 = mappedLiteral;
-            ((Control)mappedLiteral).ID = "FTWebLiteral6";
+            mappedLiteral.ID = "FTWebLiteral6";
             mappedLiteral.Text = "Mapped Dealer/ Sub-Broker:";
             cell.Controls.Add(mappedLiteral);
 
@@ -363,7 +363,7 @@ namespace ASP
 
             FTWebLiteral vendorLiteral = new FTWebLiteral();
             FTWebLiteral12 = vendorLiteral;
-            ((Control)vendorLiteral).ID = "FTWebLiteral12";
+            vendorLiteral.ID = "FTWebLiteral12";
             vendorLiteral.Text = "Vendor:";
             cell.Controls.Add(vendorLiteral);
 
@@ -506,7 +506,7 @@ namespace ASP
         {
             FTWebLiteral userStatusLiteral = new FTWebLiteral();
             FTWebLiteral7 = userStatusLiteral;
-            ((Control)userStatusLiteral).ID = "FTWebLiteral7";
+            userStatusLiteral.ID = "FTWebLiteral7";
             userStatusLiteral.Text = "User Status:";
             return userStatusLiteral;
         }

@@ -207,7 +207,7 @@ namespace ASP
         {
             FTWebLiteral headingLiteral = new FTWebLiteral();
             basicInfo = headingLiteral;
-            ((Control)headingLiteral).ID = "basicInfo";
+            headingLiteral.ID = "basicInfo";
             headingLiteral.Text = "Basic Details";
             return headingLiteral;
         }
@@ -297,7 +297,7 @@ namespace ASP
         {
             FTWebLiteral headingLiteral = new FTWebLiteral();
             bnkDetails = headingLiteral;
-            ((Control)headingLiteral).ID = "bnkDetails";
+            headingLiteral.ID = "bnkDetails";
             headingLiteral.Text = "Bank Details";
             return headingLiteral;
         }

@@ -369,7 +369,7 @@ this.InitializeCulture();
             __parser.AddParsedSubObject(__ctrl1);
             
             #line 1 "/OdinWebCommon/UserInfo/frmCreateUser.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.@__Render__control1));
+            @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.@__Render__control1));
             
             #line default
             #line hidden
