@@ -6,7 +6,6 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using System.Web.UI.HtmlControls;
     using System.Web.Security;
-    using System.Data.SqlClient;
     
     
     public partial class userinfo_frmcreateuser_aspx : global::Admin_frmCreateUser, System.Web.IHttpHandler {
